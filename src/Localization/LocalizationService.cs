@@ -62,8 +62,8 @@ namespace IXVEVO.PrintPreview.Services.Localization
                 return string.Empty;
             }
 
-            string strId = string.Format(CultureInfo.InvariantCulture, "STR_{0}", featureName.ToUpper());
-            // Feature titles use "STR_FEATURE", e.g. "Orientation" gives STR_ORIENTATION.
+            string strId = string.Format(CultureInfo.InvariantCulture, "STR_{0}_TITLE", featureName.ToUpper());
+            // Feature titles use "STR_FEATURE_TITLE", e.g. "Orientation" gives STR_ORIENTATION_TITLE.
             string strLocalized = UIStrings.ResourceManager.GetString(strId, UIStrings.Culture);
 
             return strLocalized;
