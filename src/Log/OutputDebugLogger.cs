@@ -31,6 +31,8 @@ namespace IXVEVO.PrintPreview.Services.Log
 
         private static void WriteTrace(string severity, string trace, string callerName, int lineNumber, string filePath)
         {
+            // The formatted line already ends in a newline.
+            System.Diagnostics.Debug.Write(LogTrace.Format(severity, trace, callerName, lineNumber, filePath));
         }
     }
 }
