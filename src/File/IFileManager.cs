@@ -3,7 +3,8 @@ namespace IXVEVO.PrintPreview.Services.File
     public interface IFileManager
     {
         /// <summary>
-        /// The create flag presumably allows creating a missing file; it defaults to false.
+        /// With create, a missing folder and file are created empty; without it (the default), a
+        /// missing file throws FileNotFoundException.
         /// </summary>
         IFile GetIFile(string path, string fileName, bool create = false);
     }
