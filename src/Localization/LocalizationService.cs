@@ -34,9 +34,7 @@ namespace IXVEVO.PrintPreview.Services.Localization
             string strId = GetOptionStrId(featureName, optionName);
             // Resource ids follow "STR_FEATURE_OPTION", e.g. ("ColorMode", "Color") looks up
             // STR_COLORMODE_COLOR.
-            string strLocalized = UIStrings.ResourceManager.GetString(strId, UIStrings.Culture);
-
-            return strLocalized;
+            return UIStrings.ResourceManager.GetString(strId, UIStrings.Culture);
         }
         public string GetOptionStrId(string featureName, string optionName){
 
@@ -64,9 +62,7 @@ namespace IXVEVO.PrintPreview.Services.Localization
 
             string strId = string.Format(CultureInfo.InvariantCulture, "STR_{0}_TITLE", featureName.ToUpper());
             // Feature titles use "STR_FEATURE_TITLE", e.g. "Orientation" gives STR_ORIENTATION_TITLE.
-            string strLocalized = UIStrings.ResourceManager.GetString(strId, UIStrings.Culture);
-
-            return strLocalized;
+            return UIStrings.ResourceManager.GetString(strId, UIStrings.Culture);
         }
 
         public string LocalizeString(string id)
@@ -88,7 +84,7 @@ namespace IXVEVO.PrintPreview.Services.Localization
                     {
                         // Throws CultureNotFoundException for an unknown name; the catch below
                         // then leaves the current culture as it was.
-                        CultureInfo cultureInfo = System.Globalization.CultureInfo.GetCultureInfo(language);
+                        CultureInfo cultureInfo = CultureInfo.GetCultureInfo(language);
                         // Specific Chinese cultures are folded onto zh-TW or zh-CN through their
                         // neutral parent, so one resource set serves each script.
                         if (cultureInfo.Parent.Name.Equals("zh-CHT"))
